@@ -27,9 +27,9 @@ namespace CMS.Tests
 
             string text = output.ToString();
             Assert.Contains("星辰客户商务短信群发管理软件终身免费版", text);
-            foreach (string value in new[] { "星辰话务宝", "http://www.shop.example/rhgm.html", "010-12345678", "李四", "操作员" })
+            foreach (string line in new[] { "客户端：星辰话务宝", "客户端地址：http://www.shop.example/rhgm.html", "客户端电话：010-12345678", "用户：李四", "权限：操作员" })
             {
-                Assert.Contains("：" + value + Environment.NewLine, text);
+                Assert.Contains(line + Environment.NewLine, text);
             }
             Assert.Equal("李四", ManagerUserInfro.UserName);
             Assert.Equal("操作员", ManagerUserInfro.UserRight);
